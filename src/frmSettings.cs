@@ -600,7 +600,7 @@ namespace AndroidLockForWindows
                     bitmapBrush.WrapMode = System.Drawing.Drawing2D.WrapMode.Clamp;
                     switch (cmbLockerBackground.Text)
                     {
-                        case "Matrix-1":
+                        case "Matrix-2":
                              bitmapBrush = new TextureBrush(global::AndroidLockForWindows.Properties.Resources.matrix5);
                             e.Graphics.FillPath(bitmapBrush, gp);
                             break;
@@ -651,7 +651,7 @@ namespace AndroidLockForWindows
         /// = 5 on each axis, which centres it (5 + 10 + 5 = 20). Outlines are drawn first, then the
         /// fills.
         /// </summary>
-        private static void DrawPoint(Graphics g, Point pt, Size outSize, Size insideSize, Pen pen, Brush brush1, Brush brush2)
+        internal static void DrawPoint(Graphics g, Point pt, Size outSize, Size insideSize, Pen pen, Brush brush1, Brush brush2)
         {
             int offsetToCenter = 10;
             var txb = new System.Drawing.TextureBrush(global::AndroidLockForWindows.Properties.Resources.matrix);

@@ -1,0 +1,5 @@
+using System.Reflection;
+
+[assembly: AssemblyTitle("AndroidLockForWindows")]
+[assembly: AssemblyProduct("AndroidLockForWindows")]
+[assembly: AssemblyVersion("1.0.0.0")]
