@@ -28,6 +28,7 @@ namespace Tests
             Run("start opens the settings window on a first run", StartFirstRun);
             Run("pattern drawn twice: equal opens the PIN group, unequal clears", SetPattern);
             Run("PIN: match disables the group, same-length mismatch clears", SetPin);
+            Run("Save locks; the saved PIN unlocks; Exit turns lock mode off", SaveLockUnlock);
             closer.Stop();
             Console.WriteLine(passed + " passed, " + failed + " failed");
             return failed == 0 ? 0 : 1;
@@ -37,6 +38,11 @@ namespace Tests
         {
             try { test(); passed++; Console.WriteLine("ok   " + name); }
             catch (Exception e) { failed++; Console.WriteLine("FAIL " + name + ": " + (e.InnerException ?? e).Message); }
+        }
+
+        static System.Configuration.ApplicationSettingsBase Settings
+        {
+            get { return (System.Configuration.ApplicationSettingsBase)typeof(frmSettings).Assembly.GetType("AndroidLockForWindows.Properties.Settings").GetProperty("Default", BindingFlags.Static | BindingFlags.Public).GetValue(null, null); }
         }
 
         static void Check(bool condition, string what) { if (!condition) throw new Exception(what); }
@@ -92,6 +98,27 @@ namespace Tests
             Check(Find<TextBox>(form, "txtPatternConfirm").Text == "14789", "code is the dots in order");
             Check(Find<GroupBox>(form, "grpPin").Enabled && !Find<GroupBox>(form, "grpPattern").Enabled, "equal codes open the PIN group");
             form.Dispose();
+        }
+
+        static void SaveLockUnlock()
+        {
+            Settings["isFirstTimeRuning"] = false;
+            frmSettings form = NewSettings(false);
+            Find<TextBox>(form, "txtPin").Text = "2468";
+            Find<TextBox>(form, "txtPinConfirm").Text = "2468";
+            Call(form, "btnSave_Click", form, EventArgs.Empty);
+            Application.DoEvents();
+            Check((string)Settings["ManuallPassword"] == "2468", "PIN saved");
+            frmMain lockScreen = AndroidLockForWindows.LockScreen.LockScreenUtil.MainForm;
+            Check(lockScreen.Visible && AndroidLockForWindows.LockScreen.LockScreenUtil.LockModeOn, "lock screen shown");
+            TextBox pin = Find<TextBox>(lockScreen, "txtPin");
+            pin.Text = "2468";
+            Call(lockScreen, "txtPin_KeyPress", pin, new KeyPressEventArgs((char)13));
+            Application.DoEvents();
+            Check(!lockScreen.Visible && form.Visible, "PIN unlocks and returns to settings");
+            AndroidLockForWindows.LockScreen.LockScreenUtil.LockModeOn = true;
+            Call(form, "btnExit_Click", form, EventArgs.Empty);
+            Check(!AndroidLockForWindows.LockScreen.LockScreenUtil.LockModeOn, "Exit turns lock mode off");
         }
 
         static void SetPin()
