@@ -53,6 +53,7 @@ namespace AndroidLockForWindows
             txtPin.Clear();
             wrongTries = 0;
             triesLog = "";
+            Bounds = Screen.PrimaryScreen.Bounds;
             WindowState = FormWindowState.Maximized;
             Show();
             Activate();
