@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using AndroidLockForWindows;
+using AndroidLockForWindows.LockScreen;
 
 namespace Tests
 {
@@ -132,16 +133,16 @@ namespace Tests
             look.Tick += delegate
             {
                 look.Stop();
-                frmMain lockScreen = AndroidLockForWindows.LockScreen.LockScreenUtil.MainForm;
-                locked = lockScreen.Visible && AndroidLockForWindows.LockScreen.LockScreenUtil.LockModeOn && !AndroidLockForWindows.LockScreen.LockScreenUtil.SettingsForm.Visible;
-                AndroidLockForWindows.LockScreen.LockScreenUtil.DisableLockMode();
+                frmMain lockScreen = LockScreenUtil.MainForm;
+                locked = lockScreen.Visible && LockScreenUtil.LockModeOn && !LockScreenUtil.SettingsForm.Visible;
+                LockScreenUtil.DisableLockMode();
                 lockScreen.Hide();
                 Application.ExitThread();
             };
             look.Start();
             typeof(frmSettings).Assembly.GetType("AndroidLockForWindows.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
             Check(locked, "later start shows the lock screen, settings hidden");
-            AndroidLockForWindows.LockScreen.LockScreenUtil.MainForm = null;
+            LockScreenUtil.MainForm = null;
         }
 
         static void TabButtons()
@@ -241,7 +242,7 @@ namespace Tests
             Find<TextBox>(form, "txtPinConfirm").Text = "2468";
             Click(save);
             Settings.Reload();
-            Check(!(bool)Settings["isFirstTimeRuning"] && Find<TabControl>(form, "tabControl1").SelectedIndex == 2 && !AndroidLockForWindows.LockScreen.LockScreenUtil.LockModeOn, "first save clears the flag and shows the options");
+            Check(!(bool)Settings["isFirstTimeRuning"] && Find<TabControl>(form, "tabControl1").SelectedIndex == 2 && !LockScreenUtil.LockModeOn, "first save clears the flag and shows the options");
             Find<CheckBox>(form, "chkSendMailAlerts").Checked = true;
             string[,] fields = { { "txtEmail", "not a mail", "me@localhost" }, { "txtEmailPassword", " ", "secret" }, { "txtSmtpHost", "1bad", "localhost" }, { "txtSmtpPort", "x", "2526" } };
             for (int i = 0; i < 4; i++) Find<TextBox>(form, fields[i, 0]).Text = fields[i, 2];
@@ -250,18 +251,18 @@ namespace Tests
                 Find<TextBox>(form, fields[i, 0]).Text = fields[i, 1];
                 before = boxes;
                 Click(save);
-                Check(boxes == before + 1 && !AndroidLockForWindows.LockScreen.LockScreenUtil.LockModeOn, fields[i, 0] + " refused");
+                Check(boxes == before + 1 && !LockScreenUtil.LockModeOn, fields[i, 0] + " refused");
                 Find<TextBox>(form, fields[i, 0]).Text = fields[i, 2];
             }
             Find<ComboBox>(form, "cmbImageLayout").Text = "Tile";
             Find<NumericUpDown>(form, "numRetries").Value = 4;
             Click(save);
             Settings.Reload();
-            Check(AndroidLockForWindows.LockScreen.LockScreenUtil.LockModeOn && AndroidLockForWindows.LockScreen.LockScreenUtil.MainForm.Visible, "good save locks");
+            Check(LockScreenUtil.LockModeOn && LockScreenUtil.MainForm.Visible, "good save locks");
             Check((string)Settings["userEmail"] == "me@localhost" && (string)Settings["MailHost"] == "localhost" && (int)Settings["MailPort"] == 2526 && (int)Settings["Retries"] == 4 && (bool)Settings["SendMainAlertsStatus"], "mail settings stored");
             Check((ImageLayout)Settings["ImageLayout"] == ImageLayout.Tile && (string)Settings["ManuallPassword"] == "2468", "layout and PIN stored");
-            AndroidLockForWindows.LockScreen.LockScreenUtil.DisableLockMode();
-            AndroidLockForWindows.LockScreen.LockScreenUtil.MainForm.Hide();
+            LockScreenUtil.DisableLockMode();
+            LockScreenUtil.MainForm.Hide();
             form.Dispose();
         }
 
@@ -310,17 +311,17 @@ namespace Tests
             Control pad = Find<Control>(lockScreen, "patternLock");
             TextBox pin = Find<TextBox>(lockScreen, "txtPin");
             Draw(pad, "1235");
-            Check(!lockScreen.Visible && form.Visible && !AndroidLockForWindows.LockScreen.LockScreenUtil.LockModeOn, "pattern unlocks to the settings window");
+            Check(!lockScreen.Visible && form.Visible && !LockScreenUtil.LockModeOn, "pattern unlocks to the settings window");
             lockScreen.init();
             Draw(pad, "1236");
             Check(mail == null, "one wrong try sends nothing");
             pin.Text = "1111";
             Call(lockScreen, "txtPin_KeyPress", pin, new KeyPressEventArgs((char)13));
             for (int i = 0; i < 50 && mail == null; i++) Thread.Sleep(100);
-            Check(mail != null && mail.Contains("webcam.jpg") && lockScreen.Visible && AndroidLockForWindows.LockScreen.LockScreenUtil.LockModeOn, "wrong tries mail the alert with the picture, still locked");
+            Check(mail != null && mail.Contains("webcam.jpg") && lockScreen.Visible && LockScreenUtil.LockModeOn, "wrong tries mail the alert with the picture, still locked");
             Draw(pad, "1236");
             Draw(pad, "1236");
-            Check(lockScreen.Visible && AndroidLockForWindows.LockScreen.LockScreenUtil.LockModeOn, "unreachable server leaves the screen locked");
+            Check(lockScreen.Visible && LockScreenUtil.LockModeOn, "unreachable server leaves the screen locked");
             pin.Text = "2468";
             Call(lockScreen, "txtPin_KeyPress", pin, new KeyPressEventArgs((char)13));
             Check(!lockScreen.Visible, "PIN unlocks");
@@ -331,9 +332,9 @@ namespace Tests
         static void ExitUnlocks()
         {
             frmSettings form = NewSettings(false);
-            AndroidLockForWindows.LockScreen.LockScreenUtil.EnableLockMode();
+            LockScreenUtil.EnableLockMode();
             Click(Find<Button>(form, "btnExit"));
-            Check(!AndroidLockForWindows.LockScreen.LockScreenUtil.LockModeOn, "Exit turns lock mode off");
+            Check(!LockScreenUtil.LockModeOn, "Exit turns lock mode off");
         }
 
         static void SetPin()
