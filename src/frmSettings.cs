@@ -296,13 +296,18 @@ namespace AndroidLockForWindows
         /// first-run flag is cleared and saved, and the options page is shown so the mail account
         /// can be set up; nothing else is stored until Save is pressed again. Mail fields are
         /// checked and stored only while e-mail alerts are on. The codes are taken from the confirm
-        /// boxes.
+        /// boxes, and a code that differs from its confirm box is refused.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
             if (txtPin.Text.Length == 0)
             {
                 MessageBox.Show("Parola PIN este obligatorie", AppDomain.CurrentDomain.FriendlyName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            if (txtPin.Text != txtPinConfirm.Text || txtPattern.Text != txtPatternConfirm.Text)
+            {
+                MessageBox.Show("Parolele nu corespund", AppDomain.CurrentDomain.FriendlyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             if (Properties.Settings.Default.isFirstTimeRuning) {
@@ -322,7 +327,7 @@ namespace AndroidLockForWindows
                 if (!isValidPort(txtSmtpPort.Text.Trim())) { MessageBox.Show("Portul SMTP este obligatoriu pentru functia de alarma intrusi!", AppDomain.CurrentDomain.FriendlyName, MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
                 Properties.Settings.Default.userEmail = txtEmail.Text.Trim();
                 Properties.Settings.Default.userPassword = txtEmailPassword.Text.Trim();
-                Properties.Settings.Default.MailHost = txtSmtpHost.Text;
+                Properties.Settings.Default.MailHost = txtSmtpHost.Text.Trim();
                 // isValidPort has already parsed the trimmed text, and Int32 parsing also accepts
                 // surrounding spaces, so this conversion yields the same value.
                 Properties.Settings.Default.MailPort = Convert.ToInt32(txtSmtpPort.Text);
@@ -601,27 +606,32 @@ namespace AndroidLockForWindows
                     switch (cmbLockerBackground.Text)
                     {
                         case "Matrix-2":
+                            bitmapBrush.Dispose();
                              bitmapBrush = new TextureBrush(global::AndroidLockForWindows.Properties.Resources.matrix5);
                             e.Graphics.FillPath(bitmapBrush, gp);
                             break;
                         case "Golden":
+                            bitmapBrush.Dispose();
                             bitmapBrush = new TextureBrush(global::AndroidLockForWindows.Properties.Resources.gold);
                             e.Graphics.FillPath(bitmapBrush, gp);
                             break;
                         case "Transparent":
                             // Alpha 100 of 255 lets the preview background show through the pad.
-                            e.Graphics.FillPath(new SolidBrush(Color.FromArgb(100, Color.WhiteSmoke)), gp);
+                            using (SolidBrush fill = new SolidBrush(Color.FromArgb(100, Color.WhiteSmoke))) e.Graphics.FillPath(fill, gp);
                             break;
                         case "Glass":
+                            bitmapBrush.Dispose();
                             bitmapBrush = new TextureBrush(global::AndroidLockForWindows.Properties.Resources.glass);
                             e.Graphics.FillPath(bitmapBrush, gp);
                             break;
                          case "Glass-2":
+                            bitmapBrush.Dispose();
                             bitmapBrush = new TextureBrush(global::AndroidLockForWindows.Properties.Resources.glass2);
                             e.Graphics.FillPath(bitmapBrush, gp);
                             break;
                     }
                     e.Graphics.DrawPath(pen, gp);
+                    bitmapBrush.Dispose();
                     gp.Dispose();
                 }
             }
@@ -643,6 +653,8 @@ namespace AndroidLockForWindows
                 DrawPoint(g, pt7, outsidesize, insidesize, penC, b1, b2);
                 DrawPoint(g, pt8, outsidesize, insidesize, penC, b1, b2);
                 DrawPoint(g, pt9, outsidesize, insidesize, penC, b1, b2);
+                b1.Dispose();
+                b2.Dispose();
             }
 
         }
@@ -659,6 +671,7 @@ namespace AndroidLockForWindows
             g.DrawEllipse(pen, new Rectangle(new Point(pt.X + (offsetToCenter / 2), pt.Y + (offsetToCenter / 2)), insideSize));
             g.FillEllipse(brush1, new Rectangle(pt, outSize));
             g.FillEllipse(txb, new Rectangle(new Point(pt.X + (offsetToCenter / 2), pt.Y + (offsetToCenter / 2)), insideSize));
+            txb.Dispose();
         }
 
         /// <summary>

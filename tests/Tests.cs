@@ -47,7 +47,7 @@ namespace Tests
             Run("background colour and image picks are shown and saved; layout stored on Save", BackgroundPicks);
             Run("lock-pad background choice repaints the preview and is saved", LockerBackground);
             Run("provider fills SMTP fields; port box swallows letters; alerts enable the account", MailProvider);
-            Run("Save: PIN required, first save, each bad mail field refused, good save locks", SaveValidations);
+            Run("Save: PIN required, first save, unconfirmed codes and each bad mail field refused, good save locks", SaveValidations);
             Run("lock screen: pattern and PIN unlock; wrong tries mail one alert; no server stays locked", LockScreen);
             Run("Exit turns lock mode off", ExitUnlocks);
             closer.Stop();
@@ -243,6 +243,13 @@ namespace Tests
             Click(save);
             Settings.Reload();
             Check(!(bool)Settings["isFirstTimeRuning"] && Find<TabControl>(form, "tabControl1").SelectedIndex == 2 && !LockScreenUtil.LockModeOn, "first save clears the flag and shows the options");
+            Draw(Find<Control>(form, "patternLock"), "159");
+            Find<TextBox>(form, "txtPin").Text = "1357";
+            before = boxes;
+            Click(save);
+            Check(boxes == before + 1 && !LockScreenUtil.LockModeOn, "pattern drawn once and PIN unlike its confirm refused");
+            Draw(Find<Control>(form, "patternLock"), "159");
+            Find<TextBox>(form, "txtPinConfirm").Text = "1357";
             Find<CheckBox>(form, "chkSendMailAlerts").Checked = true;
             string[,] fields = { { "txtEmail", "not a mail", "me@localhost" }, { "txtEmailPassword", " ", "secret" }, { "txtSmtpHost", "1bad", "localhost" }, { "txtSmtpPort", "x", "2526" } };
             for (int i = 0; i < 4; i++) Find<TextBox>(form, fields[i, 0]).Text = fields[i, 2];
@@ -260,7 +267,7 @@ namespace Tests
             Settings.Reload();
             Check(LockScreenUtil.LockModeOn && LockScreenUtil.MainForm.Visible, "good save locks");
             Check((string)Settings["userEmail"] == "me@localhost" && (string)Settings["MailHost"] == "localhost" && (int)Settings["MailPort"] == 2526 && (int)Settings["Retries"] == 4 && (bool)Settings["SendMainAlertsStatus"], "mail settings stored");
-            Check((ImageLayout)Settings["ImageLayout"] == ImageLayout.Tile && (string)Settings["ManuallPassword"] == "2468", "layout and PIN stored");
+            Check((ImageLayout)Settings["ImageLayout"] == ImageLayout.Tile && (string)Settings["ManuallPassword"] == "1357" && (string)Settings["password"] == "159", "layout and codes stored");
             LockScreenUtil.DisableLockMode();
             LockScreenUtil.MainForm.Hide();
             form.Dispose();
