@@ -402,7 +402,7 @@ namespace AndroidLockForWindows
             this.btnBackgroundColor.TabIndex = 4;
             this.btnBackgroundColor.Text = "Culoare";
             this.btnBackgroundColor.UseVisualStyleBackColor = true;
-            this.btnBackgroundColor.Click += new System.EventHandler(this.culoareDeFundalToolStripMenuItem_Click);
+            this.btnBackgroundColor.Click += new System.EventHandler(this.btnBackgroundColor_Click);
             // 
             // btnBackgroundImage
             // 
@@ -412,7 +412,7 @@ namespace AndroidLockForWindows
             this.btnBackgroundImage.TabIndex = 3;
             this.btnBackgroundImage.Text = "Imagine";
             this.btnBackgroundImage.UseVisualStyleBackColor = true;
-            this.btnBackgroundImage.Click += new System.EventHandler(this.foloseteImagineaDeFundalToolStripMenuItem_Click);
+            this.btnBackgroundImage.Click += new System.EventHandler(this.btnBackgroundImage_Click);
             // 
             // lblBackgroundTitle
             // 
@@ -577,7 +577,7 @@ namespace AndroidLockForWindows
             this.txtSmtpPort.Name = "txtSmtpPort";
             this.txtSmtpPort.Size = new System.Drawing.Size(57, 22);
             this.txtSmtpPort.TabIndex = 12;
-            this.txtSmtpPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox13_KeyPress);
+            this.txtSmtpPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtSmtpPort_KeyPress);
             // 
             // lblSmtpPort
             // 

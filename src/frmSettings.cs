@@ -36,9 +36,9 @@ namespace AndroidLockForWindows
         {
             InitializeComponent();
             LockScreen.LockScreenUtil.SettingsForm = this;
-            // Calling the focus handler directly clears the highlight on all three side-menu
-            // buttons, including the Silver that the designer sets on the password button.
-            tabControl1_GotFocus(this, new EventArgs());
+            // Clears the highlight on all three side-menu buttons, including the Silver that the
+            // designer sets on the password button.
+            clearMenuHighlights(this, new EventArgs());
             loadDevicsArchive();
             // Hooks setupPasswordKeys as the pattern control's handler. It receives the drawn code
             // as a string and advances the draw/confirm sequence.
@@ -57,7 +57,7 @@ namespace AndroidLockForWindows
                 // Adds the choices before the saved choice is applied below. When that selects an
                 // item, cmbLockerBackground_SelectedIndexChanged repaints the preview and saves
                 // the value again.
-                BgWThcjHlYItemsAdd();
+                addLockerBackgroundItems();
             cmbLockerBackground.Text = Properties.Settings.Default.LockerBackground;
         }
 
@@ -65,7 +65,7 @@ namespace AndroidLockForWindows
         /// Offers five lock-background names. picPreview_Paint switches on the selected text, so a
         /// name added here needs a matching case there to get a fill.
         /// </summary>
-        private void BgWThcjHlYItemsAdd()
+        private void addLockerBackgroundItems()
         {
                 cmbLockerBackground.Items.Add("Matrix-2");
                 cmbLockerBackground.Items.Add("Golden");
@@ -119,8 +119,7 @@ namespace AndroidLockForWindows
             chkRequiresAuth.Checked = Convert.ToBoolean(dvMatches[0]["AUTH"]);
             if (cmbMailProvider.Text == "Custom")
             {
-                DialogResult ds = MessageBox.Show("Pentru a afla setarile SMTP, mergi la site-ul firmei care iti ofera suport email.", AppDomain.CurrentDomain.FriendlyName, MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
-                if (ds == System.Windows.Forms.DialogResult.OK)
+                if (MessageBox.Show("Pentru a afla setarile SMTP, mergi la site-ul firmei care iti ofera suport email.", AppDomain.CurrentDomain.FriendlyName, MessageBoxButtons.OKCancel, MessageBoxIcon.Information) == DialogResult.OK)
                 {
                     Process.Start("http://www.google.com/search?hl=ro&safe=off&as_q=smtp+settings+host+and+port");
                 }
@@ -204,17 +203,17 @@ namespace AndroidLockForWindows
         /// enable the PIN group with focus in txtPin; unequal codes clear both boxes so the next
         /// draw starts a fresh pair.
         /// </summary>
-        private void setupPasswordKeys(string PK)
+        private void setupPasswordKeys(string code)
         {
             switch (step)
             {
                 case 0:
-                    txtPattern.Text = PK;
+                    txtPattern.Text = code;
                     pnlPattern.BackColor = Color.Red;
                     MessageBox.Show("Deseneaza parola de retrasat descuierea al doilea patern-desen poate fi acelasi desen", AppDomain.CurrentDomain.FriendlyName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     break;
                 case 1:
-                    txtPatternConfirm.Text = PK;
+                    txtPatternConfirm.Text = code;
                     break;
 
             }
@@ -314,8 +313,7 @@ namespace AndroidLockForWindows
                 Properties.Settings.Default.isFirstTimeRuning = false;
                 Properties.Settings.Default.Save();
                 MessageBox.Show("Important: Pentru a activa functia de alarma intrusi, alocata capturii de desen incorect, te rog sa configurezi contul e-mail. Poti trece la urmatorul pas dupa configurarea contului de e-mail.", AppDomain.CurrentDomain.FriendlyName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                // Index 2 is tabPage3, the options page that holds the mail account group.
-                tabControl1.SelectedIndex = 2;
+                tabControl1.SelectedTab = tabPage3;
                 return;
             }            
 
@@ -395,7 +393,7 @@ namespace AndroidLockForWindows
         {
             try
             {
-                MailAddress m = new MailAddress(emailaddress);
+                new MailAddress(emailaddress);
                 return true;
             }
             catch (Exception)
@@ -433,10 +431,9 @@ namespace AndroidLockForWindows
         }
 
         /// <summary>
-        /// Clears all three highlights. The constructor calls this directly, and the designer does
-        /// not attach it to any event.
+        /// Clears all three highlights.
         /// </summary>
-        private void tabControl1_GotFocus(object sender, EventArgs e)
+        private void clearMenuHighlights(object sender, EventArgs e)
         {
             btnMenuPassword.BackColor = Color.Transparent;
             btnMenuAppearance.BackColor = Color.Transparent;
@@ -448,7 +445,7 @@ namespace AndroidLockForWindows
         /// path with type image at once. Cancel changes nothing, and frmSettings_Load reloads the
         /// image only if the file still exists.
         /// </summary>
-        private void foloseteImagineaDeFundalToolStripMenuItem_Click(object sender, EventArgs e)
+        private void btnBackgroundImage_Click(object sender, EventArgs e)
         {
             using (OpenFileDialog dialog = new OpenFileDialog())
             {
@@ -471,7 +468,7 @@ namespace AndroidLockForWindows
         /// Picks a colour, removes the preview image so the colour shows, and saves it with type
         /// color at once. Cancel changes nothing.
         /// </summary>
-        private void culoareDeFundalToolStripMenuItem_Click(object sender, EventArgs e)
+        private void btnBackgroundColor_Click(object sender, EventArgs e)
         {
             ColorDialog cDialog = new ColorDialog();
             cDialog.AllowFullOpen = true;
@@ -537,7 +534,7 @@ namespace AndroidLockForWindows
         /// Filters keys typed into the SMTP port box. Control keys, digits and '.' pass; any other
         /// key is swallowed by setting Handled.
         /// </summary>
-        private void textBox13_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtSmtpPort_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (char.IsControl(e.KeyChar) || char.IsDigit(e.KeyChar) || (e.KeyChar == '.'))
             {

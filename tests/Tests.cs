@@ -221,8 +221,8 @@ namespace Tests
             provider.Text = "Custom";
             Check(Find<TextBox>(form, "txtSmtpHost").Text == "localhost" && !Find<CheckBox>(form, "chkSsl").Checked && boxes == before + 1, "Custom filled and offers the search");
             KeyPressEventArgs letter = new KeyPressEventArgs('a'), digit = new KeyPressEventArgs('5');
-            Call(form, "textBox13_KeyPress", form, letter);
-            Call(form, "textBox13_KeyPress", form, digit);
+            Call(form, "txtSmtpPort_KeyPress", form, letter);
+            Call(form, "txtSmtpPort_KeyPress", form, digit);
             Check(letter.Handled && !digit.Handled, "port box swallows letters only");
             Find<CheckBox>(form, "chkSendMailAlerts").Checked = true;
             Check(Find<GroupBox>(form, "grpMailAccount").Enabled && Find<CheckBox>(form, "chkCaptureClip").Enabled, "alerts enable the account group");
