@@ -28,7 +28,7 @@ namespace AndroidLockForWindows
         /// </summary>
         int step = 0;
         /// <summary>
-        /// Provider table read from Apps.list by loadDevicsArchive and filtered by
+        /// Provider table read from Apps.list by loadDevicesArchive and filtered by
         /// cmbMailProvider_SelectedIndexChanged.
         /// </summary>
         DataTable Ddt = null;
@@ -39,12 +39,12 @@ namespace AndroidLockForWindows
             // Clears the highlight on all three side-menu buttons, including the Silver that the
             // designer sets on the password button.
             clearMenuHighlights(this, new EventArgs());
-            loadDevicsArchive();
+            loadDevicesArchive();
             // Hooks setupPasswordKeys as the pattern control's handler. It receives the drawn code
             // as a string and advances the draw/confirm sequence.
             patternLock.handler = new ctlPatternLock.password_complete(setupPasswordKeys);
             lblVersion.Text = Application.ProductVersion;
-            // Attached after loadDevicsArchive has set Ddt, so the filter in the handler has a
+            // Attached after loadDevicesArchive has set Ddt, so the filter in the handler has a
             // table to work on.
             cmbMailProvider.SelectedIndexChanged += new EventHandler(cmbMailProvider_SelectedIndexChanged);
             // On first run, pattern entry starts at once: the password tab is selected, both
@@ -80,7 +80,7 @@ namespace AndroidLockForWindows
         /// file cannot pull in external entities. Only the first table is kept. A missing file, or
         /// one with no tables, throws here during construction.
         /// </summary>
-        private void loadDevicsArchive()
+        private void loadDevicesArchive()
         {
             DataSet dsDevices = new DataSet("Devices");
             XmlReaderSettings readerSettings = new XmlReaderSettings();
